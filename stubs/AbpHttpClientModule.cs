@@ -1,0 +1,18 @@
+// Stand-in for Volo.Abp.Http.Client, which isn't served: makes no proxies.
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.Http.Client;
+
+public class AbpHttpClientModule : AbpModule
+{
+}
+
+public static class ServiceCollectionHttpClientProxyExtensions
+{
+    public static void AddHttpClientProxies(this IServiceCollection services, Assembly assembly,
+        string remoteServiceName, bool asDefaultServices, ApplicationServiceTypes applicationServiceTypes)
+    {
+    }
+}
